@@ -540,7 +540,7 @@ namespace LawHenkan
 				// Notes are flushed only once the result ends a line, and only ones not yet
 				// listed: kkkk_ is the first unlisted number. This check runs after the character
 				// is added, so it fires on the "\n" of a line outside brackets.
-				if ((Strings.Right(result, 2) == "\r\n") && (mokome_ >= kkkk_))
+				if (!haigou && (Strings.Right(result, 2) == "\r\n") && (mokome_ >= kkkk_))
 				{
 					for (n = kkkk_; n <= mokome_; n++)
 					{
