@@ -37,6 +37,10 @@ namespace LawHenkan
 		private System.Windows.Forms.Timer _Timer1;
 		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem1")]
 		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem1;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("貼り付けToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _貼り付けToolStripMenuItem;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("ヘルプToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _ヘルプToolStripMenuItem;
 		private string s11;
 		private string pw;
 		private string horitu;
@@ -73,6 +77,8 @@ namespace LawHenkan
 			this.編集ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.コピーToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.貼り付けToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.ヘルプToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.TabControl1 = new System.Windows.Forms.TabControl();
 			this.TabPage1 = new System.Windows.Forms.TabPage();
 			this.TextBox2 = new System.Windows.Forms.TextBox();
@@ -90,7 +96,7 @@ namespace LawHenkan
 			((System.ComponentModel.ISupportInitialize) this.PictureBox1).BeginInit();
 			this.TabPage3.SuspendLayout();
 			this.SuspendLayout();
-			this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.もどるToolStripMenuItem, this.編集ToolStripMenuItem, this.ToolStripMenuItem1 });
+			this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.もどるToolStripMenuItem, this.編集ToolStripMenuItem, this.ToolStripMenuItem1, this.ヘルプToolStripMenuItem });
 			this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
 			this.MenuStrip1.Name = "MenuStrip1";
 			this.MenuStrip1.Size = new System.Drawing.Size(1041, 24);
@@ -99,7 +105,7 @@ namespace LawHenkan
 			this.もどるToolStripMenuItem.Name = "もどるToolStripMenuItem";
 			this.もどるToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
 			this.もどるToolStripMenuItem.Text = "終了";
-			this.編集ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.コピーToolStripMenuItem });
+			this.編集ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.コピーToolStripMenuItem, this.貼り付けToolStripMenuItem });
 			this.編集ToolStripMenuItem.Name = "編集ToolStripMenuItem";
 			this.編集ToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
 			this.編集ToolStripMenuItem.Text = "編集";
@@ -109,6 +115,12 @@ namespace LawHenkan
 			this.ToolStripMenuItem1.Name = "ToolStripMenuItem1";
 			this.ToolStripMenuItem1.Size = new System.Drawing.Size(41, 20);
 			this.ToolStripMenuItem1.Text = "登録";
+			this.貼り付けToolStripMenuItem.Name = "貼り付けToolStripMenuItem";
+			this.貼り付けToolStripMenuItem.Size = new System.Drawing.Size(97, 22);
+			this.貼り付けToolStripMenuItem.Text = "貼り付け";
+			this.ヘルプToolStripMenuItem.Name = "ヘルプToolStripMenuItem";
+			this.ヘルプToolStripMenuItem.Size = new System.Drawing.Size(53, 20);
+			this.ヘルプToolStripMenuItem.Text = "ヘルプ";
 			this.TabControl1.Controls.Add(this.TabPage1);
 			this.TabControl1.Controls.Add(this.TabPage2);
 			this.TabControl1.Controls.Add(this.TabPage3);
@@ -463,6 +475,50 @@ namespace LawHenkan
 				if (this._ToolStripMenuItem1 != null)
 				{
 					this._ToolStripMenuItem1.Click += value_default;
+				}
+			}
+		}
+		internal virtual System.Windows.Forms.ToolStripMenuItem 貼り付けToolStripMenuItem
+		{
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return this._貼り付けToolStripMenuItem;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
+			set
+			{
+				System.EventHandler value_default = new System.EventHandler(貼り付けToolStripMenuItem_Click);
+				if (this._貼り付けToolStripMenuItem != null)
+				{
+					this._貼り付けToolStripMenuItem.Click -= value_default;
+				}
+				this._貼り付けToolStripMenuItem = value;
+				if (this._貼り付けToolStripMenuItem != null)
+				{
+					this._貼り付けToolStripMenuItem.Click += value_default;
+				}
+			}
+		}
+		internal virtual System.Windows.Forms.ToolStripMenuItem ヘルプToolStripMenuItem
+		{
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get
+			{
+				return this._ヘルプToolStripMenuItem;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
+			set
+			{
+				System.EventHandler value_default = new System.EventHandler(ヘルプToolStripMenuItem_Click);
+				if (this._ヘルプToolStripMenuItem != null)
+				{
+					this._ヘルプToolStripMenuItem.Click -= value_default;
+				}
+				this._ヘルプToolStripMenuItem = value;
+				if (this._ヘルプToolStripMenuItem != null)
+				{
+					this._ヘルプToolStripMenuItem.Click += value_default;
 				}
 			}
 		}
