@@ -607,7 +607,8 @@ namespace LawHenkan
 					result += "\r\n";
 					kkkk_ = mokome_ + 1;
 				}
-				if (Strings.InStr(str_kakkoMigi_full_, moji_) != 0)
+				// A closing bracket outside any clause is plain text and leaves the depth alone.
+				if (haigou && Strings.InStr(str_kakkoMigi_full_, moji_) != 0)
 				{
 					q = q - 1;
 					// The note ends only when depth returns to zero.
@@ -635,6 +636,19 @@ namespace LawHenkan
 				// The previous character is remembered for the line-start test at the next opening
 				// bracket.
 				kakko1_ = moji_;
+				// An opening bracket that is never closed stays in the text as a plain character,
+				// and reading goes on from the character after it, so the text after it is kept.
+				if (haigou && c == moji_size_)
+				{
+					c = c - Strings.Len(mo[mokome_]) + 1;
+					kakko1_ = mo[mokome_].Substring(0, 1);
+					result += kakko1_;
+					mo[mokome_] = "";
+					mokome_ = mokome_ - 1;
+					haigou = false;
+					wakki = false;
+					q = 0;
+				}
 			}
 			return result;
 		}

@@ -87,6 +87,10 @@ namespace LawHenkan.Tests
 				Assert.Equal("（甲）乙 （丙）丁(*1)\r\n\r\n*1:戊\r\n\r\n", Convert(form, "（甲）乙 （丙）丁（戊）"));
 				// Half-width and full-width brackets close each other.
 				Assert.Equal("甲(*1)丙\r\n\r\n*1:乙\r\n\r\n", Convert(form, "甲(乙）丙"));
+				// A stray closing bracket stays as text; an opening one never closed stays as a plain
+				// character and the text after it is still converted.
+				Assert.Equal("甲）乙(*1)丁\r\n\r\n*1:丙\r\n\r\n", Convert(form, "甲）乙（丙）丁"));
+				Assert.Equal("戊（己\r\n庚(*1)\r\n\r\n*1:辛\r\n\r\n", Convert(form, "戊（己\r\n庚（辛）"));
 			});
 		}
 
