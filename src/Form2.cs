@@ -233,15 +233,15 @@ namespace LawHenkan
 			{
 				// Each of these setters moves the handler from the old control to the new one, so
 				// reassigning the control keeps a single subscription.
-				System.EventHandler value_default = new System.EventHandler(もどるToolStripMenuItem_Click);
+				System.EventHandler handler = new System.EventHandler(もどるToolStripMenuItem_Click);
 				if (this._もどるToolStripMenuItem != null)
 				{
-					this._もどるToolStripMenuItem.Click -= value_default;
+					this._もどるToolStripMenuItem.Click -= handler;
 				}
 				this._もどるToolStripMenuItem = value;
 				if (this._もどるToolStripMenuItem != null)
 				{
-					this._もどるToolStripMenuItem.Click += value_default;
+					this._もどるToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -269,15 +269,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(TabPage1_Enter);
+				System.EventHandler handler = new System.EventHandler(TabPage1_Enter);
 				if (this._TabPage1 != null)
 				{
-					this._TabPage1.Enter -= value_default;
+					this._TabPage1.Enter -= handler;
 				}
 				this._TabPage1 = value;
 				if (this._TabPage1 != null)
 				{
-					this._TabPage1.Enter += value_default;
+					this._TabPage1.Enter += handler;
 				}
 			}
 		}
@@ -304,15 +304,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(TabPage2_Enter);
+				System.EventHandler handler = new System.EventHandler(TabPage2_Enter);
 				if (this._TabPage2 != null)
 				{
-					this._TabPage2.Enter -= value_default;
+					this._TabPage2.Enter -= handler;
 				}
 				this._TabPage2 = value;
 				if (this._TabPage2 != null)
 				{
-					this._TabPage2.Enter += value_default;
+					this._TabPage2.Enter += handler;
 				}
 			}
 		}
@@ -326,15 +326,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(TabPage3_Click);
+				System.EventHandler handler = new System.EventHandler(TabPage3_Click);
 				if (this._TabPage3 != null)
 				{
-					this._TabPage3.Click -= value_default;
+					this._TabPage3.Click -= handler;
 				}
 				this._TabPage3 = value;
 				if (this._TabPage3 != null)
 				{
-					this._TabPage3.Click += value_default;
+					this._TabPage3.Click += handler;
 				}
 			}
 		}
@@ -348,15 +348,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(Button1_Click);
+				System.EventHandler handler = new System.EventHandler(Button1_Click);
 				if (this._Button1 != null)
 				{
-					this._Button1.Click -= value_default;
+					this._Button1.Click -= handler;
 				}
 				this._Button1 = value;
 				if (this._Button1 != null)
 				{
-					this._Button1.Click += value_default;
+					this._Button1.Click += handler;
 				}
 			}
 		}
@@ -409,15 +409,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(コピーToolStripMenuItem_Click);
+				System.EventHandler handler = new System.EventHandler(コピーToolStripMenuItem_Click);
 				if (this._コピーToolStripMenuItem != null)
 				{
-					this._コピーToolStripMenuItem.Click -= value_default;
+					this._コピーToolStripMenuItem.Click -= handler;
 				}
 				this._コピーToolStripMenuItem = value;
 				if (this._コピーToolStripMenuItem != null)
 				{
-					this._コピーToolStripMenuItem.Click += value_default;
+					this._コピーToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -444,15 +444,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(Timer1_Tick);
+				System.EventHandler handler = new System.EventHandler(Timer1_Tick);
 				if (this._Timer1 != null)
 				{
-					this._Timer1.Tick -= value_default;
+					this._Timer1.Tick -= handler;
 				}
 				this._Timer1 = value;
 				if (this._Timer1 != null)
 				{
-					this._Timer1.Tick += value_default;
+					this._Timer1.Tick += handler;
 				}
 			}
 		}
@@ -466,15 +466,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(ToolStripMenuItem1_Click);
+				System.EventHandler handler = new System.EventHandler(ToolStripMenuItem1_Click);
 				if (this._ToolStripMenuItem1 != null)
 				{
-					this._ToolStripMenuItem1.Click -= value_default;
+					this._ToolStripMenuItem1.Click -= handler;
 				}
 				this._ToolStripMenuItem1 = value;
 				if (this._ToolStripMenuItem1 != null)
 				{
-					this._ToolStripMenuItem1.Click += value_default;
+					this._ToolStripMenuItem1.Click += handler;
 				}
 			}
 		}
@@ -488,15 +488,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(貼り付けToolStripMenuItem_Click);
+				System.EventHandler handler = new System.EventHandler(貼り付けToolStripMenuItem_Click);
 				if (this._貼り付けToolStripMenuItem != null)
 				{
-					this._貼り付けToolStripMenuItem.Click -= value_default;
+					this._貼り付けToolStripMenuItem.Click -= handler;
 				}
 				this._貼り付けToolStripMenuItem = value;
 				if (this._貼り付けToolStripMenuItem != null)
 				{
-					this._貼り付けToolStripMenuItem.Click += value_default;
+					this._貼り付けToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -510,15 +510,15 @@ namespace LawHenkan
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized), System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler value_default = new System.EventHandler(ヘルプToolStripMenuItem_Click);
+				System.EventHandler handler = new System.EventHandler(ヘルプToolStripMenuItem_Click);
 				if (this._ヘルプToolStripMenuItem != null)
 				{
-					this._ヘルプToolStripMenuItem.Click -= value_default;
+					this._ヘルプToolStripMenuItem.Click -= handler;
 				}
 				this._ヘルプToolStripMenuItem = value;
 				if (this._ヘルプToolStripMenuItem != null)
 				{
-					this._ヘルプToolStripMenuItem.Click += value_default;
+					this._ヘルプToolStripMenuItem.Click += handler;
 				}
 			}
 		}
