@@ -534,11 +534,11 @@ namespace LawHenkan
 		private string kakko_conv(string st, int level)
 		{
 			string result = "";
-			bool haigou = default(bool);
-			bool wakki = default(bool);
+			bool in_kakko = default(bool);
+			bool keep_inline = default(bool);
 			int n = default(int);
 			int c = default(int);
-			int q = default(int);
+			int depth = default(int);
 			// Note slots are indexed from 1 by mokome_, so more than 1000 open notes in one call
 			// throws an index error.
 			string[] mo = new string[1001];
@@ -546,19 +546,19 @@ namespace LawHenkan
 			string str_kakkoHidari_full_ = "(" + "（";
 			string str_kakkoMigi_full_ = ")" + "）";
 
-			haigou = false;
-			wakki = false;
+			in_kakko = false;
+			keep_inline = false;
 			for (n = 0; n <= 1000; n++)
 			{
 				mo[n] = "";
 			}
-			// q counts bracket depth, so only the outermost pair opens and closes a note and inner
+			// depth counts open brackets, so only the outermost pair opens and closes a note and inner
 			// pairs stay inside it for the recursive call.
-			q = 0;
-			string kakko1_ = "";
+			depth = 0;
+			string prev_moji_ = "";
 			string moji_ = "";
 			int mokome_ = 0;
-			int kkkk_ = 1;
+			int first_unlisted_ = 1;
 			int moji_size_ = (int) Strings.Len(st);
 			for (c = 1; c <= moji_size_; c++)
 			{
@@ -567,25 +567,25 @@ namespace LawHenkan
 				// Half-width and full-width brackets count the same, so "(" can be closed by "）".
 				if (Strings.InStr(str_kakkoHidari_full_, moji_) != 0)
 				{
-					q = q + 1;
+					depth = depth + 1;
 					// A note number is taken only when an outermost bracket opens; nested openings
-					// just deepen q.
-					if (!haigou)
+					// just deepen it.
+					if (!in_kakko)
 					{
 						mokome_ = mokome_ + 1;
-						haigou = true;
+						in_kakko = true;
 						// A bracket at the start of the text or after a space, ideographic space
 						// or newline is kept inline, not cut, because a clause there is not part
 						// of a running sentence.
-						if (kakko1_ == " " | kakko1_ == "\u3000" | kakko1_ == "\n" | c == 1)
+						if (prev_moji_ == " " | prev_moji_ == "\u3000" | prev_moji_ == "\n" | c == 1)
 						{
-							wakki = true;
+							keep_inline = true;
 						}
 					}
 				}
 				// While inside a bracket, characters, the brackets included, go to the note slot
 				// instead of the result.
-				if (!haigou)
+				if (!in_kakko)
 				{
 					result += moji_;
 				}
@@ -594,28 +594,28 @@ namespace LawHenkan
 					mo[mokome_] = mo[mokome_] + moji_;
 				}
 				// Notes are flushed only once the result ends a line, and only ones not yet
-				// listed: kkkk_ is the first unlisted number. This check runs after the character
+				// listed, from first_unlisted_ on. This check runs after the character
 				// is added, so it fires on the "\n" of a line outside brackets.
-				if (!haigou && (Strings.Right(result, 2) == "\r\n") && (mokome_ >= kkkk_))
+				if (!in_kakko && (Strings.Right(result, 2) == "\r\n") && (mokome_ >= first_unlisted_))
 				{
-					for (n = kkkk_; n <= mokome_; n++)
+					for (n = first_unlisted_; n <= mokome_; n++)
 					{
 						// Mid from 2 with length Len-2 drops the outer bracket pair; "\r\n" is
 						// added so the recursive call meets its own end-of-line precondition.
 						result += "\r\n" + Strings.Space(level) + "*" + Conversion.Str(n).Trim() + ":" + kakko_conv(Strings.Mid(mo[n], 2, Strings.Len(mo[n]) - 2) + "\r\n", level + 1);
 					}
 					result += "\r\n";
-					kkkk_ = mokome_ + 1;
+					first_unlisted_ = mokome_ + 1;
 				}
 				// A closing bracket outside any clause is plain text and leaves the depth alone.
-				if (haigou && Strings.InStr(str_kakkoMigi_full_, moji_) != 0)
+				if (in_kakko && Strings.InStr(str_kakkoMigi_full_, moji_) != 0)
 				{
-					q = q - 1;
+					depth = depth - 1;
 					// The note ends only when depth returns to zero.
-					if (q == 0)
+					if (depth == 0)
 					{
-						haigou = false;
-						if (!wakki)
+						in_kakko = false;
+						if (!keep_inline)
 						{
 							// The marker "(*n)" in the sentence matches the "*n:" line listed
 							// under it.
@@ -629,25 +629,25 @@ namespace LawHenkan
 							result += mo[mokome_];
 							mo[mokome_] = "";
 							mokome_ = mokome_ - 1;
-							wakki = false;
+							keep_inline = false;
 						}
 					}
 				}
 				// The previous character is remembered for the line-start test at the next opening
 				// bracket.
-				kakko1_ = moji_;
+				prev_moji_ = moji_;
 				// An opening bracket that is never closed stays in the text as a plain character,
 				// and reading goes on from the character after it, so the text after it is kept.
-				if (haigou && c == moji_size_)
+				if (in_kakko && c == moji_size_)
 				{
 					c = c - Strings.Len(mo[mokome_]) + 1;
-					kakko1_ = mo[mokome_].Substring(0, 1);
-					result += kakko1_;
+					prev_moji_ = mo[mokome_].Substring(0, 1);
+					result += prev_moji_;
 					mo[mokome_] = "";
 					mokome_ = mokome_ - 1;
-					haigou = false;
-					wakki = false;
-					q = 0;
+					in_kakko = false;
+					keep_inline = false;
+					depth = 0;
 				}
 			}
 			return result;
