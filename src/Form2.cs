@@ -559,7 +559,7 @@ namespace LawHenkan
 			string moji_ = "";
 			int mokome_ = 0;
 			int first_unlisted_ = 1;
-			int moji_size_ = (int) Strings.Len(st);
+			int moji_size_ = Strings.Len(st);
 			for (c = 1; c <= moji_size_; c++)
 			{
 				moji_ = st.Substring(c - 1, 1);
@@ -747,9 +747,8 @@ namespace LawHenkan
 		private void Timer1_Tick(System.Object sender, System.EventArgs e)
 		{
 			System.Drawing.Graphics g = PictureBox1.CreateGraphics();
-			string s = TextBox1.Text;
 			System.Drawing.Font f = new System.Drawing.Font("ＭＳ ゴシック", 20);
-			g.DrawString(s, f, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(0, 0, 917, 497));
+			g.DrawString(TextBox1.Text, f, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(System.Drawing.PointF.Empty, PictureBox1.Size));
 			f.Dispose();
 			g.Dispose();
 			Timer1.Enabled = false;
